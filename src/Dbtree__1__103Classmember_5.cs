@@ -1,0 +1,95 @@
+namespace TALNEDEX.Psharp.Predicates {
+    using TALNEDEX.Psharp.Lang;
+    /// <summary>
+    /// Fact classmember('java.util.jar', 'java.util.jar.JarOutputStream', static, field,
+    /// 'CENHDR'(int)); the generated class name carries the tree and clause numbers, the symbol
+    /// name does not.
+    /// </summary>
+    public class Dbtree__1__103Classmember_5 : Predicate {
+        internal static readonly SymbolTerm f1;
+        internal static readonly SymbolTerm s3;
+        internal static readonly SymbolTerm s4;
+        internal static readonly SymbolTerm s5;
+        internal static readonly SymbolTerm s6;
+        internal static readonly SymbolTerm f7;
+        internal static readonly SymbolTerm s8;
+        internal static readonly Term[] h11;
+        internal static readonly StructureTerm s9;
+        internal static readonly Term[] h12;
+        internal static readonly StructureTerm s10;
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        public Dbtree__1__103Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+        public Dbtree__1__103Classmember_5() {
+        }
+        public override void setArgument(Term[] args, Predicate cont) {
+            this.arg1 = args[0];
+            this.arg2 = args[1];
+            this.arg3 = args[2];
+            this.arg4 = args[3];
+            this.arg5 = args[4];
+            this.cont = cont;
+        }
+        /// <summary>
+        /// One-clause fact: the call succeeds at most once, by unifying the caller's five arguments
+        /// with the stored term, and fails if any bound argument differs.
+        /// </summary>
+        public override Predicate exec(Prolog engine) {
+            // Records the current choice point so a cut in the continuation goal cuts back to this
+            // call.
+            engine.setB0();
+            // Dereference follows variable bindings, so an argument bound earlier to a constant is
+            // compared as that constant and not as a variable.
+            Term a = this.arg1.dereference();
+            Term b = this.arg2.dereference();
+            Term c = this.arg3.dereference();
+            Term d = this.arg4.dereference();
+            Term e = this.arg5.dereference();
+            Term f;
+            // The order here must match the order of the stored fact's arguments, or unification
+            // pairs the wrong fields.
+            Term[] g = { a, b, c, d, e };
+            f = new StructureTerm(Dbtree__1__103Classmember_5.f1, g);
+            // Unification and the continuation run in the returned predicate; on a mismatch it
+            // fails without calling cont, and any bindings are undone on backtracking.
+            return new dollar_unify_2(f, Dbtree__1__103Classmember_5.s10, this.cont);
+        }
+        public override int arity() {
+            return 5;
+        }
+        public override string ToString() {
+            return "dbtree_1_103_classmember(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+        }
+        /// <summary>
+        /// Built once per type, so every call unifies against the same shared fact term; the terms
+        /// are never changed after this.
+        /// </summary>
+        static Dbtree__1__103Classmember_5() {
+            Dbtree__1__103Classmember_5.f1 = SymbolTerm.makeSymbol("classmember", 5);
+            Dbtree__1__103Classmember_5.s3 = SymbolTerm.makeSymbol("java.util.jar");
+            Dbtree__1__103Classmember_5.s4 = SymbolTerm.makeSymbol("java.util.jar.JarOutputStream");
+            Dbtree__1__103Classmember_5.s5 = SymbolTerm.makeSymbol("static");
+            Dbtree__1__103Classmember_5.s6 = SymbolTerm.makeSymbol("field");
+            // Arity 1 matters: the fifth argument unifies only with a one-argument term such as
+            // 'CENHDR'(T), which binds T to int.
+            Dbtree__1__103Classmember_5.f7 = SymbolTerm.makeSymbol("CENHDR", 1);
+            Dbtree__1__103Classmember_5.s8 = SymbolTerm.makeSymbol("int");
+            Term[] a = { Dbtree__1__103Classmember_5.s8 };
+            Dbtree__1__103Classmember_5.h11 = a;
+            Dbtree__1__103Classmember_5.s9 = new StructureTerm(Dbtree__1__103Classmember_5.f7, Dbtree__1__103Classmember_5.h11);
+            Term[] b = { Dbtree__1__103Classmember_5.s3, Dbtree__1__103Classmember_5.s4, Dbtree__1__103Classmember_5.s5, Dbtree__1__103Classmember_5.s6, Dbtree__1__103Classmember_5.s9 };
+            Dbtree__1__103Classmember_5.h12 = b;
+            Dbtree__1__103Classmember_5.s10 = new StructureTerm(Dbtree__1__103Classmember_5.f1, Dbtree__1__103Classmember_5.h12);
+        }
+    }
+}

@@ -1,0 +1,96 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+
+    /// <summary>
+    /// Holds the single fact classmember(java.util.jar, java.util.jar.JarInputStream, instance,
+    /// method, mark(void, int)). A query succeeds at most once, only when every argument unifies.
+    /// </summary>
+    public class Dbtree__1__176Classmember_5 : Predicate {
+        internal static readonly SymbolTerm ClassmemberFunctor;
+        internal static readonly SymbolTerm PackageName;
+        internal static readonly SymbolTerm ClassName;
+        internal static readonly SymbolTerm Scope;
+        internal static readonly SymbolTerm MemberKind;
+        internal static readonly SymbolTerm SignatureFunctor;
+        internal static readonly SymbolTerm ReturnType;
+        internal static readonly SymbolTerm ParameterType;
+        internal static readonly Term[] SignatureArgs;
+        internal static readonly StructureTerm Signature;
+        internal static readonly Term[] FactArgs;
+        internal static readonly StructureTerm Fact;
+
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        public Dbtree__1__176Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__176Classmember_5() {
+        }
+
+        public override void setArgument(Term[] args, Predicate cont) {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+
+        public override Predicate exec(Prolog engine) {
+            // Records the choice point before unification, consistent with the engine's other
+            // predicates.
+            engine.setB0();
+            // Arguments are dereferenced so variables bound earlier take part in unification as
+            // their values.
+            Term[] queryArgs = {
+                arg1.dereference(),
+                arg2.dereference(),
+                arg3.dereference(),
+                arg4.dereference(),
+                arg5.dereference()
+            };
+            Term query = new StructureTerm(ClassmemberFunctor, queryArgs);
+            // dollar_unify_2 unifies the query with the shared Fact and continues with cont on
+            // success. This predicate has no alternative clause to try when unification fails.
+            return new dollar_unify_2(query, Fact, cont);
+        }
+
+        public override int arity() => 5;
+
+        public override string ToString() {
+            return string.Concat(new object[] {
+                "dbtree_1_176_classmember(", arg1, ", ", arg2, ", ", arg3, ", ", arg4, ", ", arg5, ")"
+            });
+        }
+
+        /// <summary>
+        /// Runs once per type. The resulting terms are shared by all calls and must not be mutated.
+        /// </summary>
+        static Dbtree__1__176Classmember_5() {
+            ClassmemberFunctor = SymbolTerm.makeSymbol("classmember", 5);
+            PackageName = SymbolTerm.makeSymbol("java.util.jar");
+            ClassName = SymbolTerm.makeSymbol("java.util.jar.JarInputStream");
+            Scope = SymbolTerm.makeSymbol("instance");
+            MemberKind = SymbolTerm.makeSymbol("method");
+            // Arity 2 holds the return type first and then the single parameter type.
+            SignatureFunctor = SymbolTerm.makeSymbol("mark", 2);
+            ReturnType = SymbolTerm.makeSymbol("void");
+            ParameterType = SymbolTerm.makeSymbol("int");
+            SignatureArgs = new Term[] { ReturnType, ParameterType };
+            Signature = new StructureTerm(SignatureFunctor, SignatureArgs);
+            FactArgs = new Term[] { PackageName, ClassName, Scope, MemberKind, Signature };
+            Fact = new StructureTerm(ClassmemberFunctor, FactArgs);
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using singleton = TALNEDEX.Psharp.Util.Utility;
+using TALNEDEX.Psharp.Predicates;
+using System;
+using Term = TALNEDEX.Psharp.Lang.Term;
+using TermVar = TALNEDEX.Psharp.Lang.TermVar;
+using SymbolTerm = TALNEDEX.Psharp.Lang.SymbolTerm;
+using StructureTerm = TALNEDEX.Psharp.Lang.StructureTerm;
+using Predicate = TALNEDEX.Psharp.Lang.Predicate;
+using Prolog = TALNEDEX.Psharp.Lang.Prolog;
+namespace TALNEDEX.Psharp.Predicates {
+  /// <summary>
+  /// Fact classmember(java.util.jar, java.util.jar.JarInputStream, instance, method, read(int));
+  /// unbound query arguments get bound to these values.
+  /// </summary>
+  public class Dbtree__1__181Classmember_5 : TALNEDEX.Psharp.Lang.Predicate {
+    internal static readonly SymbolTerm f1;
+    internal static readonly SymbolTerm s3;
+    internal static readonly SymbolTerm s4;
+    internal static readonly SymbolTerm s5;
+    internal static readonly SymbolTerm s6;
+    internal static readonly SymbolTerm f7;
+    internal static readonly SymbolTerm s8;
+    internal static readonly Term[] h11;
+    internal static readonly StructureTerm s9;
+    internal static readonly Term[] h12;
+    internal static readonly StructureTerm s10;
+    public Term arg1;
+    public Term arg2;
+    public Term arg3;
+    public Term arg4;
+    public Term arg5;
+    public Dbtree__1__181Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+      this.arg1 = a1;
+      this.arg2 = a2;
+      this.arg3 = a3;
+      this.arg4 = a4;
+      this.arg5 = a5;
+      this.cont = cont;
+    }
+    public Dbtree__1__181Classmember_5() {
+    }
+    public override void setArgument(Term[] args, Predicate cont) {
+      this.arg1 = args[0];
+      this.arg2 = args[1];
+      this.arg3 = args[2];
+      this.arg4 = args[3];
+      this.arg5 = args[4];
+      this.cont = cont;
+    }
+    public override Predicate exec(Prolog engine) {
+      // Stores the choice point base so a cut reached from this call knows how far back to prune.
+      engine.setB0();
+      // Arguments may be variable chains; dereference resolves them before the terms are compared.
+      Term t1 = this.arg1.dereference();
+      Term t2 = this.arg2.dereference();
+      Term t3 = this.arg3.dereference();
+      Term t4 = this.arg4.dereference();
+      Term t5 = this.arg5.dereference();
+      // One classmember/5 term holds all five query arguments, so one unification matches the
+      // whole fact.
+      Term t0 = new StructureTerm(f1, new Term[] {t1, t2, t3, t4, t5});
+      // Calls cont if unification succeeds; otherwise the call fails and the engine tries another
+      // clause.
+      return new dollar_unify_2(t0, s10, cont);
+    }
+    public override int arity() {
+      return 5;
+    }
+    public override string ToString() {
+      return "dbtree_1_181_classmember(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+    }
+    static Dbtree__1__181Classmember_5() {
+      f1 = SymbolTerm.makeSymbol("classmember", 5);
+      s3 = SymbolTerm.makeSymbol("java.util.jar");
+      s4 = SymbolTerm.makeSymbol("java.util.jar.JarInputStream");
+      s5 = SymbolTerm.makeSymbol("instance");
+      s6 = SymbolTerm.makeSymbol("method");
+      // Only the no-argument read returning int is stored here; a member term holds only the
+      // return type, not the parameter types.
+      f7 = SymbolTerm.makeSymbol("read", 1);
+      s8 = SymbolTerm.makeSymbol("int");
+      h11 = new Term[] {s8};
+      s9 = new StructureTerm(f7, h11);
+      // The order package, class, scope, kind, member must agree with the order of the query
+      // arguments.
+      h12 = new Term[] {s3, s4, s5, s6, s9};
+      s10 = new StructureTerm(f1, h12);
+    }
+  }
+
+}

@@ -1,0 +1,113 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+namespace TALNEDEX.Psharp.Predicates
+{
+  /// <summary>
+  /// Fact that JarFileEntry has an instance method setTime taking one long and returning void; a
+  /// call succeeds only where its arguments unify with that term.
+  /// </summary>
+  public class Dbtree__1__237Classmember_5:TALNEDEX.Psharp.Lang.Predicate
+  {
+    internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm f1;
+    internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s3;
+    internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s4;
+    internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s5;
+    internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s6;
+    internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm f7;
+    internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s8;
+    internal static readonly TALNEDEX.Psharp.Lang.SymbolTerm s9;
+    public TALNEDEX.Psharp.Lang.Term arg1;
+    public TALNEDEX.Psharp.Lang.Term arg2;
+    public TALNEDEX.Psharp.Lang.Term arg3;
+    public TALNEDEX.Psharp.Lang.Term arg4;
+    public TALNEDEX.Psharp.Lang.Term arg5;
+    internal static Term[] h12;
+    internal static StructureTerm s10;
+    internal static Term[] h13;
+    internal static StructureTerm s11;
+    public Dbtree__1__237Classmember_5(TALNEDEX.Psharp.Lang.Term a1, TALNEDEX.Psharp.Lang.Term a2, TALNEDEX.Psharp.Lang.Term a3, TALNEDEX.Psharp.Lang.Term a4, TALNEDEX.Psharp.Lang.Term a5, TALNEDEX.Psharp.Lang.Predicate cont) : base()
+    {
+      arg1 = a1;
+      arg2 = a2;
+      arg3 = a3;
+      arg4 = a4;
+      arg5 = a5;
+      this.cont = cont;
+    }
+    public Dbtree__1__237Classmember_5(): base()
+    {
+    }
+    public override void setArgument(TALNEDEX.Psharp.Lang.Term[] args, TALNEDEX.Psharp.Lang.Predicate cont)
+    {
+      arg1 = args[0];
+      arg2 = args[1];
+      arg3 = args[2];
+      arg4 = args[3];
+      arg5 = args[4];
+      this.cont = cont;
+    }
+    public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine)
+    {
+      // Records the current choice point so a cut inside this clause cuts back only to here.
+      engine.setB0();
+      TALNEDEX.Psharp.Lang.Term a, b, c, d, e;
+      TALNEDEX.Psharp.Lang.Term t11;
+      TALNEDEX.Psharp.Lang.Term[] h21;
+      // Arguments are dereferenced first so bound variables are compared by their values, not by
+      // their reference chains.
+      a = arg1.dereference();
+      b = arg2.dereference();
+      c = arg3.dereference();
+      d = arg4.dereference();
+      e = arg5.dereference();
+      h21 = new TALNEDEX.Psharp.Lang.Term[5];
+      h21[0] = a;
+      h21[1] = b;
+      h21[2] = c;
+      h21[3] = d;
+      h21[4] = e;
+      // The goal is rebuilt as a classmember/5 structure so one unify call matches all five
+      // arguments at once.
+      t11 = new TALNEDEX.Psharp.Lang.StructureTerm(f1, h21);
+      // Unification happens in dollar_unify_2, which continues with cont on success and backtracks
+      // on failure.
+      return new dollar_unify_2(t11, s11, cont);
+    }
+    public override int arity()
+    {
+      return 5;
+    }
+    public override string ToString()
+    {
+      return "dbtree_1_237_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+    }
+    /// <summary>
+    /// Terms are built once per class load and shared by every call, so exec never allocates the
+    /// fact.
+    /// </summary>
+    static Dbtree__1__237Classmember_5()
+    {
+      f1 = TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("classmember", 5);
+      s3 = TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("java.util.jar");
+      s4 = TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("java.util.jar.JarFile$JarFileEntry");
+      s5 = TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("instance");
+      s6 = TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("method");
+      f7 = TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("setTime", 2);
+      s8 = TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("void");
+      s9 = TALNEDEX.Psharp.Lang.SymbolTerm.makeSymbol("long");
+      // The return type comes first, then the parameter type, so setTime(long) gives setTime(void,
+      // long), arity 2.
+      h12 = new TALNEDEX.Psharp.Lang.Term[2];
+      h12[0] = s8;
+      h12[1] = s9;
+      s10 = new TALNEDEX.Psharp.Lang.StructureTerm(f7, h12);
+      h13 = new TALNEDEX.Psharp.Lang.Term[5];
+      h13[0] = s3;
+      h13[1] = s4;
+      h13[2] = s5;
+      h13[3] = s6;
+      h13[4] = s10;
+      s11 = new TALNEDEX.Psharp.Lang.StructureTerm(f1, h13);
+    }
+  }
+}

@@ -1,0 +1,109 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Stored fact for isDirectory, which returns boolean and takes no parameters.
+	/// </summary>
+	public class Dbtree__1__249Classmember_5 : Predicate
+	{
+		internal static readonly SymbolTerm f1;
+		internal static readonly SymbolTerm s3;
+		internal static readonly SymbolTerm s4;
+		internal static readonly SymbolTerm s5;
+		internal static readonly SymbolTerm s6;
+		internal static readonly SymbolTerm f7;
+		internal static readonly SymbolTerm s8;
+		internal static readonly Term[] h11;
+		internal static readonly StructureTerm s9;
+		internal static readonly Term[] h12;
+		internal static readonly StructureTerm s10;
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+
+		public Dbtree__1__249Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+
+		public Dbtree__1__249Classmember_5()
+		{
+		}
+
+		public override void  setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+
+		public override Predicate  exec(Prolog engine)
+		{
+			engine.setB0();
+			Term a = arg1.dereference();
+			Term b = arg2.dereference();
+			Term c = arg3.dereference();
+			Term d = arg4.dereference();
+			Term e = arg5.dereference();
+			Term f;
+			Term[] g;
+			Term[] h = new Term[5];
+			h[0] = a;
+			h[1] = b;
+			h[2] = c;
+			h[3] = d;
+			h[4] = e;
+			g = h;
+			f = new StructureTerm(f1, g);
+			// A query with every argument unbound gets all five fields of the fact bound in a
+			// single step.
+			return new dollar_unify_2(f, s10, cont);
+		}
+
+		public override int arity()
+		{
+			return 5;
+		}
+
+		public override string  ToString()
+		{
+			return "dbtree_1_249_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+		static Dbtree__1__249Classmember_5()
+		{
+			f1 = SymbolTerm.makeSymbol("classmember", 5);
+			s3 = SymbolTerm.makeSymbol("java.util.jar");
+			s4 = SymbolTerm.makeSymbol("java.util.jar.JarFile$JarFileEntry");
+			s5 = SymbolTerm.makeSymbol("instance");
+			s6 = SymbolTerm.makeSymbol("method");
+			// Unlike equals/2, the arity is 1 because no parameter type is stored.
+			f7 = SymbolTerm.makeSymbol("isDirectory", 1);
+			s8 = SymbolTerm.makeSymbol("boolean");
+			Term[] tmp = new Term[1];
+			tmp[0] = s8;
+			h11 = tmp;
+			s9 = new StructureTerm(f7, h11);
+			tmp = new Term[5];
+			tmp[0] = s3;
+			tmp[1] = s4;
+			tmp[2] = s5;
+			tmp[3] = s6;
+			tmp[4] = s9;
+			h12 = tmp;
+			// The fifth argument is the nested signature structure isDirectory(boolean).
+			s10 = new StructureTerm(f1, h12);
+		}
+	}
+}

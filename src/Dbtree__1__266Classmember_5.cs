@@ -1,0 +1,121 @@
+namespace TALNEDEX.Psharp.Predicates
+{
+    using TALNEDEX.Psharp.Lang;
+    /// <summary>
+    /// Fact for the instance method wait of java.util.jar.JarFile$1, returning void. It succeeds
+    /// only when its five arguments unify with that stored record.
+    /// </summary>
+    public class Dbtree__1__266Classmember_5 : Predicate
+    {
+        internal static readonly SymbolTerm f1;
+        internal static readonly SymbolTerm s3;
+        internal static readonly SymbolTerm s4;
+        internal static readonly SymbolTerm s5;
+        internal static readonly SymbolTerm s6;
+        internal static readonly SymbolTerm f7;
+        internal static readonly SymbolTerm s8;
+        internal static readonly Term[] h11;
+        internal static readonly StructureTerm s9;
+        internal static readonly Term[] h12;
+        internal static readonly StructureTerm s10;
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        /// <summary>
+        /// Keeps the five arguments and the continuation so that exec can run later. The engine
+        /// reuses instances through the no-argument constructor and setArgument.
+        /// </summary>
+        public Dbtree__1__266Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__266Classmember_5()
+        {
+        }
+
+        /// <summary>
+        /// The args array must hold at least five terms. Only the first five are read, and a
+        /// shorter array throws.
+        /// </summary>
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            this.arg1 = args[0];
+            this.arg2 = args[1];
+            this.arg3 = args[2];
+            this.arg4 = args[3];
+            this.arg5 = args[4];
+            this.cont = cont;
+        }
+
+        public override Predicate exec(Prolog engine)
+        {
+            Term a;
+            Term b;
+            Term c;
+            Term d;
+            Term e;
+            Term f;
+            Term[] g;
+            // Marks the current choice point as the cut barrier before any unification is tried.
+            engine.setB0();
+            a = arg1.dereference();
+            b = arg2.dereference();
+            c = arg3.dereference();
+            d = arg4.dereference();
+            e = arg5.dereference();
+            // The goal arguments are wrapped in a classmember/5 structure with the same functor as
+            // s10, so one unification tests all five positions together.
+            Term[] temp_0004 = new Term[5]{
+                a,
+                b,
+                c,
+                d,
+                e};
+            g = temp_0004;
+            f = new StructureTerm(f1, g);
+            // dollar_unify_2 binds any unbound arguments to the stored parts or fails on a
+            // mismatch. On success, control goes on to cont.
+            return new dollar_unify_2(f, (Term)s10, cont);
+        }
+
+        public override int arity()
+        {
+            return 5;
+        }
+
+        public override string ToString()
+        {
+            return "dbtree_1_266_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+        }
+        /// <summary>
+        /// The record is built once per class. Its field order is package, class, kind, member
+        /// type, then signature.
+        /// </summary>
+        static Dbtree__1__266Classmember_5()
+        {
+            f1 = SymbolTerm.makeSymbol("classmember", 5);
+            s3 = SymbolTerm.makeSymbol("java.util.jar");
+            s4 = SymbolTerm.makeSymbol("java.util.jar.JarFile$1");
+            s5 = SymbolTerm.makeSymbol("instance");
+            s6 = SymbolTerm.makeSymbol("method");
+            // The arity of 1 counts only the return type slot. With no parameters, the signature
+            // holds just its return type.
+            f7 = SymbolTerm.makeSymbol("wait", 1);
+            s8 = SymbolTerm.makeSymbol("void");
+            Term[] temp_0000 = new Term[1]{s8};
+            h11 = temp_0000;
+            s9 = new StructureTerm(f7, h11);
+            Term[] temp_0001 = new Term[5]{s3, s4, s5, s6, s9};
+            h12 = temp_0001;
+            s10 = new StructureTerm(f1, h12);
+        }
+    }
+}

@@ -1,0 +1,87 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates {
+    /// <summary>
+    /// Fact for the static int field CENNAM of java.util.jar.JarFile. A query succeeds only if all
+    /// five arguments unify with the stored description, and it yields at most one solution.
+    /// </summary>
+    public class Dbtree__1__306Classmember_5 : Predicate {
+        internal static readonly SymbolTerm f1;
+        internal static readonly SymbolTerm s3;
+        internal static readonly SymbolTerm s4;
+        internal static readonly SymbolTerm s5;
+        internal static readonly SymbolTerm s6;
+        internal static readonly SymbolTerm f7;
+        internal static readonly SymbolTerm s8;
+        internal static readonly Term[] h11;
+        internal static readonly StructureTerm s9;
+        internal static readonly Term[] h12;
+        internal static readonly StructureTerm s10;
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+        public Dbtree__1__306Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+            this.arg1 = a1;
+            this.arg2 = a2;
+            this.arg3 = a3;
+            this.arg4 = a4;
+            this.arg5 = a5;
+            this.cont = cont;
+        }
+        public Dbtree__1__306Classmember_5() {}
+        public override void setArgument(Term[] args, Predicate cont) {
+            this.arg1 = args[0];
+            this.arg2 = args[1];
+            this.arg3 = args[2];
+            this.arg4 = args[3];
+            this.arg5 = args[4];
+            this.cont = cont;
+        }
+        public override Predicate exec(Prolog engine) {
+            // setB0 records the current choice point as the cut barrier before any unification is
+            // attempted.
+            engine.setB0();
+            // Each argument is dereferenced so that bound variables are compared by the value they
+            // hold, not by the variable cell.
+            Term a1 = this.arg1.dereference();
+            Term a2 = this.arg2.dereference();
+            Term a3 = this.arg3.dereference();
+            Term a4 = this.arg4.dereference();
+            Term a5 = this.arg5.dereference();
+            Term[] a6 = new Term[5] { a1, a2, a3, a4, a5 };
+            // The arguments are wrapped under the same classmember/5 functor as s10, so a single
+            // unification of two structures checks all five positions at once.
+            Term a7 = new StructureTerm(f1, a6);
+            // Unification either binds the caller's free variables and continues with cont, or
+            // fails and backtracks. Nothing is unified before this point.
+            return new dollar_unify_2(a7, s10, this.cont);
+        }
+        public override int arity() {
+            return 5;
+        }
+        public override string ToString() {
+            return "dbtree_1_306_classmember(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+        }
+        static Dbtree__1__306Classmember_5() {
+            f1 = SymbolTerm.makeSymbol("classmember", 5);
+            s3 = SymbolTerm.makeSymbol("java.util.jar");
+            s4 = SymbolTerm.makeSymbol("java.util.jar.JarFile");
+            s5 = SymbolTerm.makeSymbol("static");
+            s6 = SymbolTerm.makeSymbol("field");
+            // The member is stored as the term CENNAM(int): the name is the functor and the type
+            // is its one argument. A query must match that shape, not a bare atom.
+            f7 = SymbolTerm.makeSymbol("CENNAM", 1);
+            s8 = SymbolTerm.makeSymbol("int");
+            Term[] a = new Term[1] { s8 };
+            h11 = a;
+            s9 = new StructureTerm(f7, h11);
+            // The order is package, class, static or instance, field or method, then the member
+            // term. It must match the order of the caller's arguments.
+            a = new Term[5] { s3, s4, s5, s6, s9 };
+            h12 = a;
+            s10 = new StructureTerm(f1, h12);
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using TALNEDEX.Psharp;
+
+
+namespace TALNEDEX.Psharp.Predicates {
+	
+	/// <summary>
+	/// One stored fact for wait(long) on java.util.jar.Attributes$Name. A call succeeds at most
+	/// once, and only when all five arguments unify with it.
+	/// </summary>
+	public class Dbtree__1__441Classmember_5 : Predicate {
+		
+		internal readonly static SymbolTerm f1;
+		internal readonly static SymbolTerm s3;
+		internal readonly static SymbolTerm s4;
+		internal readonly static SymbolTerm s5;
+		internal readonly static SymbolTerm s6;
+		internal readonly static SymbolTerm f7;
+		internal readonly static SymbolTerm s8;
+		internal readonly static SymbolTerm s9;
+		internal readonly static Term[] h12;
+		internal readonly static StructureTerm s10;
+		internal readonly static Term[] h13;
+		internal readonly static StructureTerm s11;
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		public Dbtree__1__441Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont) {
+			this.arg1 = a1;
+			this.arg2 = a2;
+			this.arg3 = a3;
+			this.arg4 = a4;
+			this.arg5 = a5;
+			this.cont = cont;
+		}
+		
+		public Dbtree__1__441Classmember_5() {
+		}
+		
+		public override void setArgument(Term[] args, Predicate cont) {
+			this.arg1 = args[0];
+			this.arg2 = args[1];
+			this.arg3 = args[2];
+			this.arg4 = args[3];
+			this.arg5 = args[4];
+			this.cont = cont;
+		}
+		
+		/// <summary>
+		/// A single unify against the stored fact is made, with no alternative clauses. Unbound
+		/// arguments come back bound to the fact's values.
+		/// </summary>
+		public override Predicate exec(Prolog engine) {
+			engine.setB0();
+			Term a1 = arg1.dereference();
+			Term a2 = arg2.dereference();
+			Term a3 = arg3.dereference();
+			Term a4 = arg4.dereference();
+			Term a5 = arg5.dereference();
+			Term t1;
+			Term[] hargs;
+			hargs = new Term[]{a1, a2, a3, a4, a5};
+			t1 = new StructureTerm(f1, hargs);
+			return new dollar_unify_2(t1, s11, cont);
+		}
+		
+		public override int arity() {
+			return 5;
+		}
+		
+		public override String ToString() {
+			return "dbtree_1_441_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+		
+    	static Dbtree__1__441Classmember_5() {
+    		f1 = SymbolTerm.makeSymbol("classmember", 5);
+	    	s3 = SymbolTerm.makeSymbol("java.util.jar");
+	    	s4 = SymbolTerm.makeSymbol("java.util.jar.Attributes$Name");
+	    	s5 = SymbolTerm.makeSymbol("instance");
+	    	s6 = SymbolTerm.makeSymbol("method");
+	    	// The arity is 2, return type plus one parameter. It must equal the hargs length
+	    	// below, or the term will not match the signatures callers build.
+	    	f7 = SymbolTerm.makeSymbol("wait", 2);
+	    	s8 = SymbolTerm.makeSymbol("void");
+	    	s9 = SymbolTerm.makeSymbol("long");
+	    	
+	    	Term[] hargs;
+	    	hargs = new Term[2];
+	    	hargs[0] = s8;
+	    	hargs[1] = s9;
+	    	h12 = hargs;
+	    	s10 = new StructureTerm(f7, h12);
+	    	hargs = new Term[5];
+	    	hargs[0] = s3;
+	    	hargs[1] = s4;
+	    	hargs[2] = s5;
+	    	hargs[3] = s6;
+	    	hargs[4] = s10;
+	    	h13 = hargs;
+	    	// This is the fact term that exec unifies against. Its five slots are package, class,
+	    	// scope, member kind and signature, in that order.
+	    	s11 = new StructureTerm(f1, h13);
+    	}
+		
+	}
+	
+}

@@ -1,0 +1,98 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+/// <summary>
+/// Predicate of arity 5 holding one classmember fact for containsValue on java.util.jar.Attributes.
+/// </summary>
+public class Dbtree__1__459Classmember_5 : Predicate
+{
+internal static readonly SymbolTerm f1;
+internal static readonly SymbolTerm s3;
+internal static readonly SymbolTerm s4;
+internal static readonly SymbolTerm s5;
+internal static readonly SymbolTerm s6;
+internal static readonly SymbolTerm f7;
+internal static readonly SymbolTerm s8;
+internal static readonly SymbolTerm s9;
+internal static readonly Term[] h12;
+internal static readonly StructureTerm s10;
+internal static readonly Term[] h13;
+internal static readonly StructureTerm s11;
+public Term arg1;
+public Term arg2;
+public Term arg3;
+public Term arg4;
+public Term arg5;
+
+public Dbtree__1__459Classmember_5( Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont ) {
+arg1 = a1;
+arg2 = a2;
+arg3 = a3;
+arg4 = a4;
+arg5 = a5;
+this.cont = cont;
+}
+
+public Dbtree__1__459Classmember_5( ) {}
+
+public override void setArgument( Term[] args, Predicate cont ) {
+{
+arg1 = args[ 0];
+arg2 = args[ 1];
+arg3 = args[ 2];
+arg4 = args[ 3];
+arg5 = args[ 4];
+this.cont = cont;
+}}
+
+public override Predicate exec( Prolog engine ) {
+// Records the choice point before unifying, so failure backtracks cleanly to the caller.
+engine.setB0( );
+Term a = arg1.dereference( );
+Term b = arg2.dereference( );
+Term c = arg3.dereference( );
+Term d = arg4.dereference( );
+Term e = arg5.dereference( );
+Term f;
+Term[] g;
+Term[] h = new Term[ 5];
+h[ 0] = a; h[ 1] = b; h[ 2] = c; h[ 3] = d; h[ 4] = e; g = h;
+// All five caller arguments, bound or not, go into one classmember/5 term for a single
+// unification.
+f = new StructureTerm( f1, g);
+return new dollar_unify_2( f, s11, cont);
+}
+
+public override int arity( ) {
+return 5;
+}
+
+public override String ToString( ) {
+return "dbtree_1_459_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+}
+
+static Dbtree__1__459Classmember_5( ) {
+f1 = SymbolTerm.makeSymbol( "classmember", 5);
+s3 = SymbolTerm.makeSymbol( "java.util.jar");
+s4 = SymbolTerm.makeSymbol( "java.util.jar.Attributes");
+s5 = SymbolTerm.makeSymbol( "instance");
+s6 = SymbolTerm.makeSymbol( "method");
+f7 = SymbolTerm.makeSymbol( "containsValue", 2);
+s8 = SymbolTerm.makeSymbol( "boolean");
+s9 = SymbolTerm.makeSymbol( "java.lang.Object");
+Term[] a0 = new Term[ 2];
+a0[ 0] = s8; a0[ 1] = s9; h12 = a0;
+// Signature term containsValue/2: boolean result first, then one java.lang.Object parameter.
+s10 = new StructureTerm( f7, h12);
+Term[] a = new Term[ 5];
+a[ 0] = s3; a[ 1] = s4; a[ 2] = s5; a[ 3] = s6; a[ 4] = s10; h13 = a;
+// Stored fact shares its first four fields with the other Attributes entries and differs only in
+// the method term.
+s11 = new StructureTerm( f1, h13);
+}
+
+}
+
+}

@@ -1,0 +1,115 @@
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Fact classmember(java.util.jar, java.util.jar.JarVerifier$VerifierStream, instance, method,
+    /// read(int)); it has exactly one solution.
+    /// </summary>
+    public class Dbtree__1__48Classmember_5 : Predicate
+    {
+        internal static readonly SymbolTerm f1;
+
+        internal static readonly SymbolTerm s3;
+
+        internal static readonly SymbolTerm s4;
+
+        internal static readonly SymbolTerm s5;
+
+        internal static readonly SymbolTerm s6;
+
+        internal static readonly SymbolTerm f7;
+
+        internal static readonly SymbolTerm s8;
+
+        internal static readonly Term[] h11;
+
+        internal static readonly StructureTerm s9;
+
+        internal static readonly Term[] h12;
+
+        internal static readonly StructureTerm s10;
+
+        public Term arg1;
+
+        public Term arg2;
+
+        public Term arg3;
+
+        public Term arg4;
+
+        public Term arg5;
+
+        public Dbtree__1__48Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+
+        public Dbtree__1__48Classmember_5()
+        {
+        }
+
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+
+        public override Predicate exec(Prolog engine)
+        {
+            // Records the current choice point so that bindings made by the unification can be
+            // undone on backtracking.
+            engine.setB0();
+            Term a = arg1.dereference();
+            Term b = arg2.dereference();
+            Term c = arg3.dereference();
+            Term d = arg4.dereference();
+            Term e = arg5.dereference();
+            Term f;
+            // Packs the five dereferenced arguments in fact order, so unbound query variables can
+            // bind to the stored symbols.
+            var g = new[] {a, b, c, d, e};
+            f = new StructureTerm(f1, g);
+            return new dollar_unify_2(f, s10, cont);
+        }
+
+        public override int arity()
+        {
+            return 5;
+        }
+
+        public override string ToString()
+        {
+            return
+                "" + "dbtree_1_48_classmember" + "(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 +
+                ")";
+        }
+
+        static Dbtree__1__48Classmember_5()
+        {
+            f1 = SymbolTerm.makeSymbol("classmember", 5);
+            s3 = SymbolTerm.makeSymbol("java.util.jar");
+            // The "$" in the class name is part of the symbol; a query must spell it the same way
+            // to match.
+            s4 = SymbolTerm.makeSymbol("java.util.jar.JarVerifier$VerifierStream");
+            s5 = SymbolTerm.makeSymbol("instance");
+            s6 = SymbolTerm.makeSymbol("method");
+            // read/1 holds only the return type, int; parameters are not recorded here.
+            f7 = SymbolTerm.makeSymbol("read", 1);
+            s8 = SymbolTerm.makeSymbol("int");
+            h11 = new Term[] {s8};
+            s9 = new StructureTerm(f7, h11);
+            h12 = new Term[] {s3, s4, s5, s6, s9};
+            s10 = new StructureTerm(f1, h12);
+        }
+    }
+}

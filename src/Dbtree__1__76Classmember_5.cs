@@ -1,0 +1,117 @@
+namespace TALNEDEX.Psharp.Predicates
+{
+	using TALNEDEX.Psharp.Lang;
+	/// <summary>
+	/// Holds the fact for the static int field LOCHOW of java.util.jar.JarOutputStream; only the
+	/// field name sets it apart from its siblings.
+	/// </summary>
+	public class Dbtree__1__76Classmember_5 : Predicate
+	{
+		internal static readonly SymbolTerm f1;
+		internal static readonly SymbolTerm s3;
+		internal static readonly SymbolTerm s4;
+		internal static readonly SymbolTerm s5;
+		internal static readonly SymbolTerm s6;
+		internal static readonly SymbolTerm f7;
+		internal static readonly SymbolTerm s8;
+		internal static readonly Term[] h11;
+		/// <summary>
+		/// The field is nested as LOCHOW(int), so a query can bind the name and type together or
+		/// leave either as a variable.
+		/// </summary>
+		internal static readonly StructureTerm s9;
+		internal static readonly Term[] h12;
+		internal static readonly StructureTerm s10;
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		public Dbtree__1__76Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			arg1 = a1;
+			arg2 = a2;
+			arg3 = a3;
+			arg4 = a4;
+			arg5 = a5;
+			this.cont = cont;
+		}
+		public Dbtree__1__76Classmember_5()
+		{
+		}
+		/// <summary>
+		/// Lets the engine reuse this instance; args must have five or more terms, read from
+		/// indexes 0 to 4.
+		/// </summary>
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			arg1 = args[0];
+			arg2 = args[1];
+			arg3 = args[2];
+			arg4 = args[3];
+			arg5 = args[4];
+			this.cont = cont;
+		}
+		/// <summary>
+		/// Packs the five dereferenced arguments into classmember/5 and unifies that with the
+		/// stored fact.
+		/// </summary>
+		public override Predicate exec(Prolog engine)
+		{
+			// Saves the choice point in effect at entry, used if the continuation performs a cut.
+			engine.setB0();
+			Term a = arg1.dereference();
+			Term b = arg2.dereference();
+			Term c = arg3.dereference();
+			Term d = arg4.dereference();
+			Term e = arg5.dereference();
+			Term f;
+			Term[] g;
+			Term[] h = new Term[5];
+			h[0] = a;
+			h[1] = b;
+			h[2] = c;
+			h[3] = d;
+			h[4] = e;
+			g = h;
+			f = new StructureTerm(f1, g);
+			// Bindings from a successful unification reach cont; on mismatch cont is not called
+			// and the engine backtracks.
+			return new dollar_unify_2(f, (Term)s10, cont);
+		}
+		override public int arity()
+		{
+			return 5;
+		}
+		override public System.String ToString()
+		{
+			return "dbtree_1_76_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
+		}
+		/// <summary>
+		/// Builds the constant fact a single time; repeated calls share s10 instead of rebuilding
+		/// it.
+		/// </summary>
+		static Dbtree__1__76Classmember_5()
+		{
+			f1 = SymbolTerm.makeSymbol("classmember", 5);
+			s3 = SymbolTerm.makeSymbol("java.util.jar");
+			s4 = SymbolTerm.makeSymbol("java.util.jar.JarOutputStream");
+			s5 = SymbolTerm.makeSymbol("static");
+			s6 = SymbolTerm.makeSymbol("field");
+			f7 = SymbolTerm.makeSymbol("LOCHOW", 1);
+			s8 = SymbolTerm.makeSymbol("int");
+			Term[] a = new Term[1];
+			a[0] = s8;
+			h11 = a;
+			s9 = new StructureTerm(f7, h11);
+			a = new Term[5];
+			a[0] = s3;
+			a[1] = s4;
+			a[2] = s5;
+			a[3] = s6;
+			a[4] = s9;
+			h12 = a;
+			s10 = new StructureTerm(f1, h12);
+		}
+	}
+}

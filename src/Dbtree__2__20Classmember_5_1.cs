@@ -1,0 +1,24 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+   internal sealed class Dbtree__2__20Classmember_5_1
+      : TALNEDEX.Psharp.Predicates.Dbtree__2__20Classmember_5
+   {
+      /// <summary>
+      /// Clause 1 passes the dereferenced registers and the continuation to
+      /// Dbtree__1__20Classmember_5.
+      /// </summary>
+      public override Predicate exec(Prolog engine)
+      {
+         Term a1 = engine.aregs[1].dereference();
+         Term a2 = engine.aregs[2].dereference();
+         Term a3 = engine.aregs[3].dereference();
+         Term a4 = engine.aregs[4].dereference();
+         Term a5 = engine.aregs[5].dereference();
+         Predicate a6 = engine.cont;
+         return new TALNEDEX.Psharp.Predicates.Dbtree__1__20Classmember_5(a1, a2, a3, a4, a5, a6);
+      }
+   }
+}

@@ -1,0 +1,21 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+   internal sealed class Dbtree__2__20Classmember_5_sub_8
+      : TALNEDEX.Psharp.Predicates.Dbtree__2__20Classmember_5
+   {
+      public override Predicate exec(Prolog engine)
+      {
+         // Retries clause 9 and moves the choice point on to sub_9, the final step.
+         return engine.retry(Dbtree__2__20Classmember_5.Dbtree__2__20Classmember_5_9, Dbtree__2__20Classmember_5_sub_9);
+      }
+
+      /// <summary>
+      /// Shared stateless instance used as the next retry step.
+      /// </summary>
+      internal static readonly Predicate Dbtree__2__20Classmember_5_sub_9
+         = new Dbtree__2__20Classmember_5_sub_9();
+   }
+}

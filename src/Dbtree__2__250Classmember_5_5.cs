@@ -1,0 +1,10 @@
+#pragma warning disable 109
+namespace TALNEDEX.Psharp.Predicates {
+  using System;
+  /// <summary>
+  /// Fifth alternative. It builds Dbtree__1__246Classmember_5 with the same arguments and
+  /// continuation, so a success there resumes the caller's continuation.
+  /// </summary>
+  sealed class Dbtree__2__250Classmember_5_5 : 
+Dbtree__2__250Classmember_5 {public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {TALNEDEX.Psharp.Lang.Term term1 = engine.aregs[1].dereference();TALNEDEX.Psharp.Lang.Term term2 = engine.aregs[2].dereference();TALNEDEX.Psharp.Lang.Term term3 = engine.aregs[3].dereference();TALNEDEX.Psharp.Lang.Term term4 = engine.aregs[4].dereference();TALNEDEX.Psharp.Lang.Term term5 = engine.aregs[5].dereference();TALNEDEX.Psharp.Lang.Predicate continuation = engine.cont;return new Dbtree__1__246Classmember_5(term1,term2,term3,term4,term5,continuation);}}
+}

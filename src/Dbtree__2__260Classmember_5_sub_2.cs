@@ -1,0 +1,9 @@
+#pragma warning disable 109
+namespace TALNEDEX.Psharp.Predicates {
+  using System;
+  /// <summary>
+  /// Runs after clause 2 fails. It retries with clause 3, and sub_3 handles a further failure.
+  /// </summary>
+  sealed class Dbtree__2__260Classmember_5_sub_2 : 
+Dbtree__2__260Classmember_5 {public override TALNEDEX.Psharp.Lang.Predicate exec(TALNEDEX.Psharp.Lang.Prolog engine) {return engine.retry(Dbtree__2__260Classmember_5.Dbtree__2__260Classmember_5_3, Dbtree__2__260Classmember_5_sub_3);}internal static readonly TALNEDEX.Psharp.Lang.Predicate Dbtree__2__260Classmember_5_sub_3 = new Dbtree__2__260Classmember_5_sub_3();}
+}

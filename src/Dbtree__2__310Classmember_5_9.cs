@@ -1,0 +1,25 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using TALNEDEX.Psharp.Exceptions;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+internal sealed class Dbtree__2__310Classmember_5_9 : Dbtree__2__310Classmember_5
+{
+/// <summary>
+/// Clause 9 of dbtree_2_310_classmember. It forwards the five dereferenced arguments and the
+/// continuation to the 302 rule.
+/// </summary>
+public override Predicate exec(Prolog engine)
+{
+Term X = engine.aregs[1].dereference();
+Term X11 = engine.aregs[2].dereference();
+Term X12 = engine.aregs[3].dereference();
+Term X13 = engine.aregs[4].dereference();
+Term X14 = engine.aregs[5].dereference();
+Predicate P = engine.cont;
+return new Dbtree__1__302Classmember_5(X, X11, X12, X13, X14, P);
+}
+}
+
+}

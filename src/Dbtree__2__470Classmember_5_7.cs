@@ -1,0 +1,24 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using TALNEDEX.Psharp.Builtins;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Clause 7: dereferences the five registers and continues with dbtree_1_464_classmember,
+	/// keeping the caller's continuation.
+	/// </summary>
+	internal sealed class Dbtree__2__470Classmember_5_7 : TALNEDEX.Psharp.Predicates.Dbtree__2__470Classmember_5
+	{
+		public override Predicate exec(Prolog engine)
+		{
+			Term a = engine.aregs[1].dereference();
+			Term b = engine.aregs[2].dereference();
+			Term c = engine.aregs[3].dereference();
+			Term d = engine.aregs[4].dereference();
+			Term e = engine.aregs[5].dereference();
+			Predicate f = engine.cont;
+			return new TALNEDEX.Psharp.Predicates.Dbtree__1__464Classmember_5(a, b, c, d, e, f);
+		}
+	}
+}

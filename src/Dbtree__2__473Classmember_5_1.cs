@@ -1,0 +1,23 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Clause 1: dereferenced arguments pass to dbtree_1_473_classmember with the caller's
+	/// continuation.
+	/// </summary>
+	internal sealed class Dbtree__2__473Classmember_5_1 : TALNEDEX.Psharp.Predicates.Dbtree__2__473Classmember_5
+	{
+		public override Predicate exec(Prolog engine)
+		{
+			Term a = engine.aregs[1].dereference();
+			Term b = engine.aregs[2].dereference();
+			Term c = engine.aregs[3].dereference();
+			Term d = engine.aregs[4].dereference();
+			Term e = engine.aregs[5].dereference();
+			Predicate f = engine.cont;
+			return new TALNEDEX.Psharp.Predicates.Dbtree__1__473Classmember_5(a, b, c, d, e, f);
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using TALNEDEX.Psharp.Builtins;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Clause 2: dereferenced arguments pass to dbtree_1_472_classmember with the caller's
+	/// continuation unchanged.
+	/// </summary>
+	internal sealed class Dbtree__2__473Classmember_5_2 : TALNEDEX.Psharp.Predicates.Dbtree__2__473Classmember_5
+	{
+		public override Predicate exec(Prolog engine)
+		{
+			Term a = engine.aregs[1].dereference();
+			Term b = engine.aregs[2].dereference();
+			Term c = engine.aregs[3].dereference();
+			Term d = engine.aregs[4].dereference();
+			Term e = engine.aregs[5].dereference();
+			Predicate f = engine.cont;
+			return new TALNEDEX.Psharp.Predicates.Dbtree__1__472Classmember_5(a, b, c, d, e, f);
+		}
+	}
+}

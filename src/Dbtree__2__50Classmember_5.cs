@@ -1,0 +1,81 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+using TALNEDEX.Psharp.Builtins;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Predicate dbtree_2_50_classmember/5: ten alternative clauses tried in order through jtry,
+	/// then retry for each middle clause, then trust for the last.
+	/// </summary>
+	public class Dbtree__2__50Classmember_5 : Predicate
+	{
+		public Term arg1;
+		public Term arg2;
+		public Term arg3;
+		public Term arg4;
+		public Term arg5;
+		public Dbtree__2__50Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+		{
+			this.arg1 = a1;
+			this.arg2 = a2;
+			this.arg3 = a3;
+			this.arg4 = a4;
+			this.arg5 = a5;
+			this.cont = cont;
+		}
+		public Dbtree__2__50Classmember_5()
+		{
+		}
+		public override void setArgument(Term[] args, Predicate cont)
+		{
+			this.arg1 = args[0];
+			this.arg2 = args[1];
+			this.arg3 = args[2];
+			this.arg4 = args[3];
+			this.arg5 = args[4];
+			this.cont = cont;
+		}
+		public override Predicate exec(Prolog engine)
+		{
+			// Registers 1 to 5 hold the arguments; clause bodies read from those same indices
+			// after backtracking.
+			engine.aregs[1] = this.arg1;
+			engine.aregs[2] = this.arg2;
+			engine.aregs[3] = this.arg3;
+			engine.aregs[4] = this.arg4;
+			engine.aregs[5] = this.arg5;
+			engine.cont = this.cont;
+			return this.call(engine);
+		}
+		public virtual Predicate call(Prolog engine)
+		{
+			// setB0 must precede jtry so the pushed choice point sits above the recorded depth.
+			engine.setB0();
+			return engine.jtry(Dbtree__2__50Classmember_5.Dbtree__2__50Classmember_5_1, Dbtree__2__50Classmember_5.Dbtree__2__50Classmember_5_sub_1);
+		}
+		public override int arity()
+		{
+			return 5;
+		}
+		public override string ToString()
+		{
+			return "dbtree_2_50_classmember(" + this.arg1 + ", " + this.arg2 + ", " + this.arg3 + ", " + this.arg4 + ", " + this.arg5 + ")";
+		}
+		/// <summary>
+		/// One shared instance per clause and per retry step, since none of them keep per-call
+		/// state.
+		/// </summary>
+		internal static readonly Predicate Dbtree__2__50Classmember_5_1 = new Dbtree__2__50Classmember_5_1();
+		internal static readonly Predicate Dbtree__2__50Classmember_5_2 = new Dbtree__2__50Classmember_5_2();
+		internal static readonly Predicate Dbtree__2__50Classmember_5_3 = new Dbtree__2__50Classmember_5_3();
+		internal static readonly Predicate Dbtree__2__50Classmember_5_4 = new Dbtree__2__50Classmember_5_4();
+		internal static readonly Predicate Dbtree__2__50Classmember_5_5 = new Dbtree__2__50Classmember_5_5();
+		internal static readonly Predicate Dbtree__2__50Classmember_5_6 = new Dbtree__2__50Classmember_5_6();
+		internal static readonly Predicate Dbtree__2__50Classmember_5_7 = new Dbtree__2__50Classmember_5_7();
+		internal static readonly Predicate Dbtree__2__50Classmember_5_8 = new Dbtree__2__50Classmember_5_8();
+		internal static readonly Predicate Dbtree__2__50Classmember_5_9 = new Dbtree__2__50Classmember_5_9();
+		internal static readonly Predicate Dbtree__2__50Classmember_5_10 = new Dbtree__2__50Classmember_5_10();
+		internal static readonly Predicate Dbtree__2__50Classmember_5_sub_1 = new Dbtree__2__50Classmember_5_sub_1();
+	}
+}

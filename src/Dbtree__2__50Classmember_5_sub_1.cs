@@ -1,0 +1,17 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Second alternative: retry swaps in clause 2 and leaves sub_2 as the next resume point.
+	/// </summary>
+	internal sealed class Dbtree__2__50Classmember_5_sub_1 : TALNEDEX.Psharp.Predicates.Dbtree__2__50Classmember_5
+	{
+		public override Predicate exec(Prolog engine)
+		{
+			return engine.retry(TALNEDEX.Psharp.Predicates.Dbtree__2__50Classmember_5.Dbtree__2__50Classmember_5_2, TALNEDEX.Psharp.Predicates.Dbtree__2__50Classmember_5_sub_1.Dbtree__2__50Classmember_5_sub_2);
+		}
+		internal static readonly Predicate Dbtree__2__50Classmember_5_sub_2 = new Dbtree__2__50Classmember_5_sub_2();
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+	/// <summary>
+	/// Fifth alternative: retry swaps in clause 5 and leaves sub_5 as the next resume point.
+	/// </summary>
+	internal sealed class Dbtree__2__50Classmember_5_sub_4 : TALNEDEX.Psharp.Predicates.Dbtree__2__50Classmember_5
+	{
+		public override Predicate exec(Prolog engine)
+		{
+			return engine.retry(TALNEDEX.Psharp.Predicates.Dbtree__2__50Classmember_5.Dbtree__2__50Classmember_5_5, TALNEDEX.Psharp.Predicates.Dbtree__2__50Classmember_5_sub_4.Dbtree__2__50Classmember_5_sub_5);
+		}
+		internal static readonly Predicate Dbtree__2__50Classmember_5_sub_5 = new Dbtree__2__50Classmember_5_sub_5();
+	}
+}

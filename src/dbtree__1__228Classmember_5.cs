@@ -1,0 +1,100 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Holds one stored classmember fact and succeeds only when the five call arguments unify with
+    /// it; a goal built of unbound variables binds them to this fact's values.
+    /// </summary>
+    public class Dbtree__1__228Classmember_5 : Predicate
+    {
+        /// <summary>
+        /// The stored fact and the query term share this functor of arity 5, so unification can
+        /// only fail on argument values, never on the functor.
+        /// </summary>
+        internal static readonly SymbolTerm f1 = SymbolTerm.makeSymbol("classmember", 5);
+        internal static readonly SymbolTerm s3 = SymbolTerm.makeSymbol("java.util.jar");
+        internal static readonly SymbolTerm s4 = SymbolTerm.makeSymbol("java.util.jar.JarFile$JarFileEntry");
+        internal static readonly SymbolTerm s5 = SymbolTerm.makeSymbol("static");
+        internal static readonly SymbolTerm s6 = SymbolTerm.makeSymbol("field");
+        internal static readonly SymbolTerm f7 = SymbolTerm.makeSymbol("CENFLG", 1);
+        internal static readonly SymbolTerm s8 = SymbolTerm.makeSymbol("int");
+        internal static readonly Term[] h11 = {s8};
+        internal static readonly StructureTerm s9 = new StructureTerm(f7, h11);
+        internal static readonly Term[] h12 = {s3, s4, s5, s6, s9};
+        /// <summary>
+        /// Built once per type and shared by every call, so exec must never bind or change it; only
+        /// the freshly built query term takes bindings.
+        /// </summary>
+        internal static readonly StructureTerm s10 = new StructureTerm(f1, h12);
+
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        public Dbtree__1__228Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+        /// <summary>
+        /// Parameterless form for engines that create the predicate first and fill it through
+        /// setArgument.
+        /// </summary>
+        public Dbtree__1__228Classmember_5()
+        {
+        }
+        /// <summary>
+        /// Expects args to hold at least five entries; a shorter array throws, and any extra
+        /// entries are ignored.
+        /// </summary>
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+        /// <summary>
+        /// setB0 runs before any binding so a cut in the continuation backtracks to the state at
+        /// entry to this predicate.
+        /// </summary>
+        public override Predicate exec(Prolog engine)
+        {
+            engine.setB0();
+            Term t1 = arg1.dereference();
+            Term t2 = arg2.dereference();
+            Term t3 = arg3.dereference();
+            Term t4 = arg4.dereference();
+            Term t5 = arg5.dereference();
+            Term[] h = new Term[5];
+            h[0] = t1;
+            h[1] = t2;
+            h[2] = t3;
+            h[3] = t4;
+            h[4] = t5;
+            // Wrapping the dereferenced arguments in a new term lets one unify step compare all
+            // five against the stored fact at once.
+            Term s2 = new StructureTerm(f1, h);
+            return new dollar_unify_2(s2, s10, cont);
+        }
+        /// <summary>
+        /// Must stay 5 to match the functor and the five arguments setArgument reads.
+        /// </summary>
+        public override int arity() { return 5; }
+        public override String ToString()
+        {
+            return "dbtree_1_228_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 +
+              ")";
+        }
+    }
+}

@@ -1,0 +1,94 @@
+using System;
+using TALNEDEX.Psharp.Lang;
+
+namespace TALNEDEX.Psharp.Predicates
+{
+    /// <summary>
+    /// Stored fact for the CENDSK static int field; succeeds only when all five arguments unify
+    /// with it.
+    /// </summary>
+    public class Dbtree__1__230Classmember_5 : Predicate
+    {
+        /// <summary>
+        /// Functor arity 5 matches the query term, so only argument values decide success.
+        /// </summary>
+        internal static readonly SymbolTerm f1 = SymbolTerm.makeSymbol("classmember", 5);
+        internal static readonly SymbolTerm s3 = SymbolTerm.makeSymbol("java.util.jar");
+        internal static readonly SymbolTerm s4 = SymbolTerm.makeSymbol("java.util.jar.JarFile$JarFileEntry");
+        internal static readonly SymbolTerm s5 = SymbolTerm.makeSymbol("static");
+        internal static readonly SymbolTerm s6 = SymbolTerm.makeSymbol("field");
+        internal static readonly SymbolTerm f7 = SymbolTerm.makeSymbol("CENDSK", 1);
+        internal static readonly SymbolTerm s8 = SymbolTerm.makeSymbol("int");
+        internal static readonly Term[] h11 = {s8};
+        internal static readonly StructureTerm s9 = new StructureTerm(f7, h11);
+        internal static readonly Term[] h12 = {s3, s4, s5, s6, s9};
+        /// <summary>
+        /// Built once and shared by every call; bindings go only into the new query term's
+        /// variables.
+        /// </summary>
+        internal static readonly StructureTerm s10 = new StructureTerm(f1, h12);
+
+        public Term arg1;
+        public Term arg2;
+        public Term arg3;
+        public Term arg4;
+        public Term arg5;
+
+        public Dbtree__1__230Classmember_5(Term a1, Term a2, Term a3, Term a4, Term a5, Predicate cont)
+        {
+            arg1 = a1;
+            arg2 = a2;
+            arg3 = a3;
+            arg4 = a4;
+            arg5 = a5;
+            this.cont = cont;
+        }
+        /// <summary>
+        /// Lets the engine create an empty instance and supply arguments later through setArgument.
+        /// </summary>
+        public Dbtree__1__230Classmember_5()
+        {
+        }
+        /// <summary>
+        /// Needs at least five entries in args; fewer throws an index error.
+        /// </summary>
+        public override void setArgument(Term[] args, Predicate cont)
+        {
+            arg1 = args[0];
+            arg2 = args[1];
+            arg3 = args[2];
+            arg4 = args[3];
+            arg5 = args[4];
+            this.cont = cont;
+        }
+        /// <summary>
+        /// setB0 must run before unification so a cut later in the continuation returns to entry
+        /// here.
+        /// </summary>
+        public override Predicate exec(Prolog engine)
+        {
+            engine.setB0();
+            Term t1 = arg1.dereference();
+            Term t2 = arg2.dereference();
+            Term t3 = arg3.dereference();
+            Term t4 = arg4.dereference();
+            Term t5 = arg5.dereference();
+            Term[] h = new Term[5];
+            h[0] = t1;
+            h[1] = t2;
+            h[2] = t3;
+            h[3] = t4;
+            h[4] = t5;
+            // Dereferenced arguments are wrapped so one unify step compares all five with the
+            // fact.
+            Term s2 = new StructureTerm(f1, h);
+            return new dollar_unify_2(s2, s10, cont);
+        }
+        public override int arity() { return 5; }
+        public override String ToString()
+        {
+            return "dbtree_1_230_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 +
+              ")";
+        }
+    }
+}
