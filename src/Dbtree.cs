@@ -126,7 +126,7 @@ namespace TALNEDEX.Psharp.Predicates {
 
   /// <summary>
   /// A five-argument rule with ten alternative clauses. Clause _1 delegates to the rule numbered
-  /// 121 and each later clause to the next lower number, down to 111 for clause _10. Because every
+  /// 120 and each later clause to the next lower number, down to 111 for clause _10. Because every
   /// clause has the same shape and simply forwards its arguments, the answers of this rule are the
   /// answers of those ten rules joined in that order.
   /// </summary>
@@ -218,9 +218,9 @@ namespace TALNEDEX.Psharp.Predicates {
       Term t494 = engine.aregs[4].dereference();
       Term t495 = engine.aregs[5].dereference();
       Predicate t496 = engine.@cont;
-      // Goes to rule 121. The same rule is also the last clause of the 130 rule, so a query
-      // through both rules can reach it along two separate paths.
-      return new Dbtree__1__121Classmember_5(t491, t492, t493, t494, t495, t496);
+      // Goes to rule 120. Rule 121 is the last clause of the 130 rule, so no fact is reached
+      // along two paths.
+      return new Dbtree__1__120Classmember_5(t491, t492, t493, t494, t495, t496);
     }
   }
 
@@ -408,7 +408,7 @@ namespace TALNEDEX.Psharp.Predicates {
 
   /// <summary>
   /// Same structure as the 120 rule, with ten clauses delegating to rules 130 down to 121 in order.
-  /// The ranges of the two rules overlap only at 121.
+  /// The ranges of the two rules do not overlap.
   /// </summary>
   public class Dbtree__2__130Classmember_5 : Predicate {
     public Term arg1;

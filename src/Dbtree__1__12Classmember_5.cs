@@ -1,5 +1,4 @@
 using System;
-using TALNEDEX.Psharp.Util;
 using TALNEDEX.Psharp.Lang;
 
 namespace TALNEDEX.Psharp.Predicates {

@@ -1,8 +1,6 @@
-using singleton = TALNEDEX.Psharp.Util.Utility;
 using TALNEDEX.Psharp.Predicates;
 using System;
 using Term = TALNEDEX.Psharp.Lang.Term;
-using TermVar = TALNEDEX.Psharp.Lang.TermVar;
 using SymbolTerm = TALNEDEX.Psharp.Lang.SymbolTerm;
 using StructureTerm = TALNEDEX.Psharp.Lang.StructureTerm;
 using Predicate = TALNEDEX.Psharp.Lang.Predicate;

@@ -1,6 +1,5 @@
 namespace TALNEDEX.Psharp.Predicates {
   using System;
-  using Lang.TermConstants;
   using Lang;
 
 /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using _t = TALNEDEX.Psharp.Lang.System;
-using _s = TALNEDEX.Psharp.Lang.Solution;
 namespace TALNEDEX.Psharp.Predicates {
 	/// <summary>
 	/// Fact classmember(java.util.jar, java.util.jar.Attributes$Name, static, field,
@@ -51,7 +49,7 @@ namespace TALNEDEX.Psharp.Predicates {
 			// Wrapping the five arguments in classmember/5 lets one unification against s9 test
 			// them all.
 			temp_t = new StructureTerm(f1, new Term[] {arg1_, arg2_, arg3_, arg4_, arg5_});
-			return new Predicate.dollar_unify_2(temp_t, s9, cont);
+			return new dollar_unify_2(temp_t, s9, cont);
 		}
 		public override int arity() { return 5; }
 		public override String ToString() {

@@ -1,7 +1,5 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using _t = TALNEDEX.Psharp.Lang.System;
-using _s = TALNEDEX.Psharp.Lang.Solution;
 namespace TALNEDEX.Psharp.Predicates {
 	/// <summary>
 	/// Fact classmember(java.util.jar, java.util.jar.JarVerifier$VerifierStream, instance, method,
@@ -60,7 +58,7 @@ namespace TALNEDEX.Psharp.Predicates {
 			// f1 is the functor classmember/5, the same one used in s11, so unification compares
 			// the five arguments position by position.
 			temp_t = new StructureTerm(f1, new Term[] {arg1_, arg2_, arg3_, arg4_, arg5_});
-			return new Predicate.dollar_unify_2(temp_t, s11, cont);
+			return new dollar_unify_2(temp_t, s11, cont);
 		}
 		public override int arity() { return 5; }
 		public override String ToString() {

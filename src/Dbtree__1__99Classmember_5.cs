@@ -1,7 +1,6 @@
 #pragma warning disable 109
 namespace TALNEDEX.Psharp.Predicates {
 using TALNEDEX.Psharp.Lang;
-using TALNEDEX.Psharp.Lang.Libpsharp;
 using Object = System.Object;
 using Class = System.Type;
 using IComparable = System.IComparable;

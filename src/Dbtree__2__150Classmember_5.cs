@@ -2,6 +2,7 @@ using System;
 using TALNEDEX.Psharp.Lang;
 namespace TALNEDEX.Psharp.Predicates {
 
+#if DUPLICATE_COPY
 /// <summary>
 /// Query form with five arguments that tries ten alternative sub-lookups in a fixed order and
 /// backtracks to the next one when the previous fails. An instance holds only the arguments and
@@ -64,6 +65,7 @@ public class Dbtree__2__150Classmember_5 : Predicate {
 	return "dbtree_2_150_classmember(" + arg1 + ", " + arg2 + ", " + arg3 + ", " + arg4 + ", " + arg5 + ")";
     }
 }
+#endif
 
  /// <summary>
  /// Seventh alternative. Backtracking reaches it only after the first six have failed. It hands the

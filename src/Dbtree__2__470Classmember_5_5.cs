@@ -1,6 +1,5 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using TALNEDEX.Psharp.Builtins;
 
 namespace TALNEDEX.Psharp.Predicates
 {

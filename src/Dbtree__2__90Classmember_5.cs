@@ -2,12 +2,9 @@ using TALNEDEX.Psharp.Lang;
 
 namespace TALNEDEX.Psharp.Predicates
 {
-    using Constant = TALNEDEX.Psharp.Lang.Constant;
     using Predicate = TALNEDEX.Psharp.Lang.Predicate;
     using Prolog = TALNEDEX.Psharp.Lang.Prolog;
-    using Structure = TALNEDEX.Psharp.Lang.Structure;
     using Term = TALNEDEX.Psharp.Lang.Term;
-    using Variable = TALNEDEX.Psharp.Lang.Variable;
 
     /// <summary>
     /// Five-argument predicate that tries ten sub-tables in a fixed order, Dbtree__1__90 first and

@@ -2,12 +2,9 @@ using TALNEDEX.Psharp.Lang;
 
 namespace TALNEDEX.Psharp.Predicates
 {
-    using Constant = TALNEDEX.Psharp.Lang.Constant;
     using Predicate = TALNEDEX.Psharp.Lang.Predicate;
     using Prolog = TALNEDEX.Psharp.Lang.Prolog;
-    using Structure = TALNEDEX.Psharp.Lang.Structure;
     using Term = TALNEDEX.Psharp.Lang.Term;
-    using Variable = TALNEDEX.Psharp.Lang.Variable;
 
     /// <summary>
     /// Five-argument predicate of the next level up. It tries the level-2 tables in order, starting

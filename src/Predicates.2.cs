@@ -1,9 +1,9 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using TALNEDEX.Psharp.Builtins;
 
 namespace TALNEDEX.Psharp.Predicates;
 
+#if DUPLICATE_COPY
 internal sealed class Dbtree__2__70Classmember_5_sub_3 : Dbtree__2__70Classmember_5
 {
     /// <summary>
@@ -14,6 +14,7 @@ internal sealed class Dbtree__2__70Classmember_5_sub_3 : Dbtree__2__70Classmembe
 
     internal static readonly Predicate Dbtree__2__70Classmember_5_sub_4 = new Dbtree__2__70Classmember_5_sub_4();
 }
+#endif
 
 internal sealed class Dbtree__2__70Classmember_5_sub_4 : Dbtree__2__70Classmember_5
 {

@@ -88,7 +88,8 @@ namespace TALNEDEX.Psharp.Predicates {
             // Sets the cut barrier for this predicate before any unification, so that a cut in the
             // continuation cannot cut choice points made before this call.
             engine.setB0();
-            Term t0, t1, t2, t3, t4, t5, end1;
+            Term t0, t1, t2, t3, t4, t5;
+            Predicate end1;
             Term[] targs2;
             // Arguments are dereferenced first so a variable already bound elsewhere is matched by
             // its value and not by the variable cell that points to it.
@@ -192,7 +193,8 @@ namespace TALNEDEX.Psharp.Predicates {
         // dbtree(classmember(java.util.jar, java.util.jar.JarFile$JarFileEntry, static, field, 'ENDSIZ'(int))).
         public override Predicate exec( Prolog engine ) {
             engine.setB0();
-            Term t0, t1, t2, t3, t4, t5, end1;
+            Term t0, t1, t2, t3, t4, t5;
+            Predicate end1;
             Term[] targs2;
             t0 = arg1.dereference();
             t1 = arg2.dereference();
@@ -286,7 +288,8 @@ namespace TALNEDEX.Psharp.Predicates {
         // dbtree(classmember(java.util.jar, java.util.jar.JarFile$JarFileEntry, static, field, 'ENDSIG'(long))).
         public override Predicate exec( Prolog engine ) {
             engine.setB0();
-            Term t0, t1, t2, t3, t4, t5, end1;
+            Term t0, t1, t2, t3, t4, t5;
+            Predicate end1;
             Term[] targs2;
             t0 = arg1.dereference();
             t1 = arg2.dereference();
@@ -376,7 +379,8 @@ namespace TALNEDEX.Psharp.Predicates {
         // dbtree(classmember(java.util.jar, java.util.jar.JarFile$JarFileEntry, static, field, 'ENDOFF'(int))).
         public override Predicate exec( Prolog engine ) {
             engine.setB0();
-            Term t0, t1, t2, t3, t4, t5, end1;
+            Term t0, t1, t2, t3, t4, t5;
+            Predicate end1;
             Term[] targs2;
             t0 = arg1.dereference();
             t1 = arg2.dereference();
@@ -464,7 +468,8 @@ namespace TALNEDEX.Psharp.Predicates {
         // dbtree(classmember(java.util.jar, java.util.jar.JarFile$JarFileEntry, static, field, 'ENDHDR'(int))).
         public override Predicate exec( Prolog engine ) {
             engine.setB0();
-            Term t0, t1, t2, t3, t4, t5, end1;
+            Term t0, t1, t2, t3, t4, t5;
+            Predicate end1;
             Term[] targs2;
             t0 = arg1.dereference();
             t1 = arg2.dereference();
@@ -552,7 +557,8 @@ namespace TALNEDEX.Psharp.Predicates {
         // dbtree(classmember(java.util.jar, java.util.jar.JarFile$JarFileEntry, static, field, 'ENDCOM'(int))).
         public override Predicate exec( Prolog engine ) {
             engine.setB0();
-            Term t0, t1, t2, t3, t4, t5, end1;
+            Term t0, t1, t2, t3, t4, t5;
+            Predicate end1;
             Term[] targs2;
             t0 = arg1.dereference();
             t1 = arg2.dereference();

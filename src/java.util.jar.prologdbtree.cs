@@ -1,20 +1,7 @@
 using System;
 using TALNEDEX.Psharp.Lang;
-using TALNEDEX.Psharp.Builtins;
-using buildin = TALNEDEX.Psharp.Builtins.buildin;
-using TALNEDEX.Psharp.Exceptions;
-using cutException = TALNEDEX.Psharp.Exceptions.cutException;
-using throwException = TALNEDEX.Psharp.Exceptions.throwException;
-using catchException = TALNEDEX.Psharp.Exceptions.catchException;
-using PROLOG_MODULE = TALNEDEX.Psharp.Lang.KClassMisc.PROLOG_MODULE;
 using SymbolTerm = TALNEDEX.Psharp.Lang.SymbolTerm;
-using PrologTerm = TALNEDEX.Psharp.Lang.PrologTerm;
-using ReferenceTerm = TALNEDEX.Psharp.Lang.ReferenceTerm;
-using PositionTerm = TALNEDEX.Psharp.Lang.PositionTerm;
 using StructureTerm = TALNEDEX.Psharp.Lang.StructureTerm;
-using ListTerm = TALNEDEX.Psharp.Lang.ListTerm;
-using FloatingPointTerm = TALNEDEX.Psharp.Lang.FloatingPointTerm;
-using EngineMessage = TALNEDEX.Psharp.Lang.EngineMessage;
 using Prolog = TALNEDEX.Psharp.Lang.Prolog;
 
 namespace TALNEDEX.Psharp.Predicates
